@@ -71,6 +71,23 @@ namespace computersync.syncwebservice {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Commodity_synchronizationf_dResponse", WrapperNamespace="http://cyroria.net/", IsWrapped=true)]
+    public class Commodity_synchronizationf_dResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://cyroria.net/", Order=0)]
+        public computersync.syncwebservice.tb_hp[] Commodity_synchronizationf_dResult;
+
+        public Commodity_synchronizationf_dResponse() {
+        }
+        
+        public Commodity_synchronizationf_dResponse(computersync.syncwebservice.tb_hp[] Commodity_synchronizationf_dResult) {
+            this.Commodity_synchronizationf_dResult = Commodity_synchronizationf_dResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ServiceModel.MessageContractAttribute(WrapperName="desgin", WrapperNamespace="http://cyroria.net/", IsWrapped=true)]
     public class desginRequest {
         
@@ -132,6 +149,23 @@ namespace computersync.syncwebservice {
             this.MySoapHeader = MySoapHeader;
             this.Companyname = Companyname;
             this.password = password;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="LoginenterResponse", WrapperNamespace="http://cyroria.net/", IsWrapped=true)]
+    public class LoginenterResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://cyroria.net/", Order=0)]
+        public int LoginenterResult;
+
+        public LoginenterResponse() {
+        }
+        
+        public LoginenterResponse(int LoginenterResult) {
+            this.LoginenterResult = LoginenterResult;
         }
     }
     
@@ -243,6 +277,23 @@ namespace computersync.syncwebservice {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="tb_moved_synchronizationsqld_fResponse", WrapperNamespace="http://cyroria.net/", IsWrapped=true)]
+    public class tb_moved_synchronizationsqld_fResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://cyroria.net/", Order=0)]
+        public string tb_moved_synchronizationsqld_fResult;
+
+        public tb_moved_synchronizationsqld_fResponse() {
+        }
+        
+        public tb_moved_synchronizationsqld_fResponse(string tb_moved_synchronizationsqld_fResult) {
+            this.tb_moved_synchronizationsqld_fResult = tb_moved_synchronizationsqld_fResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ServiceModel.MessageContractAttribute(WrapperName="Commodity_synchronizations_f", WrapperNamespace="http://cyroria.net/", IsWrapped=true)]
     public class Commodity_synchronizations_fRequest {
         
@@ -314,6 +365,23 @@ namespace computersync.syncwebservice {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Commodity_synchronizationf_sResponse", WrapperNamespace="http://cyroria.net/", IsWrapped=true)]
+    public class Commodity_synchronizationf_sResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://cyroria.net/", Order=0)]
+        public computersync.syncwebservice.tb_hp[] Commodity_synchronizationf_sResult;
+
+        public Commodity_synchronizationf_sResponse() {
+        }
+        
+        public Commodity_synchronizationf_sResponse(computersync.syncwebservice.tb_hp[] Commodity_synchronizationf_sResult) {
+            this.Commodity_synchronizationf_sResult = Commodity_synchronizationf_sResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ServiceModel.MessageContractAttribute(WrapperName="tb_movemd_synchronizations_f", WrapperNamespace="http://cyroria.net/", IsWrapped=true)]
     public class tb_movemd_synchronizations_fRequest {
         
@@ -375,6 +443,23 @@ namespace computersync.syncwebservice {
         public tb_moved_synchronizationf_sRequest(computersync.syncwebservice.MySoapHeader MySoapHeader, string Companyname) {
             this.MySoapHeader = MySoapHeader;
             this.Companyname = Companyname;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="tb_moved_synchronizationf_sResponse", WrapperNamespace="http://cyroria.net/", IsWrapped=true)]
+    public class tb_moved_synchronizationf_sResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://cyroria.net/", Order=0)]
+        public computersync.syncwebservice.tb_moved[] tb_moved_synchronizationf_sResult;
+
+        public tb_moved_synchronizationf_sResponse() {
+        }
+        
+        public tb_moved_synchronizationf_sResponse(computersync.syncwebservice.tb_moved[] tb_moved_synchronizationf_sResult) {
+            this.tb_moved_synchronizationf_sResult = tb_moved_synchronizationf_sResult;
         }
     }
     
@@ -476,6 +561,23 @@ namespace computersync.syncwebservice {
         public tb_hplbTrees_dRequest(computersync.syncwebservice.MySoapHeader MySoapHeader, string Companyname) {
             this.MySoapHeader = MySoapHeader;
             this.Companyname = Companyname;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="tb_hplbTrees_dResponse", WrapperNamespace="http://cyroria.net/", IsWrapped=true)]
+    public class tb_hplbTrees_dResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://cyroria.net/", Order=0)]
+        public computersync.syncwebservice.tb_hplbTree[] tb_hplbTrees_dResult;
+
+        public tb_hplbTrees_dResponse() {
+        }
+        
+        public tb_hplbTrees_dResponse(computersync.syncwebservice.tb_hplbTree[] tb_hplbTrees_dResult) {
+            this.tb_hplbTrees_dResult = tb_hplbTrees_dResult;
         }
     }
     
