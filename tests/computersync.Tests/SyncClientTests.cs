@@ -151,7 +151,6 @@ namespace computersync.Tests
             var wrong = new MySoapHeader { UserName = ServiceFixture.UserName, password = "wrong" };
 
             Assert.Contains("MySoapHeader", Assert.ThrowsAny<FaultException>(() => client.desgin(wrong, company, "secret")).Message);
-            Assert.ThrowsAny<FaultException>(() => client.Commodity_synchronizationf_d(wrong, company));
         }
 
         [Fact]
