@@ -17,7 +17,7 @@ namespace SyncServiceStub
                 Console.WriteLine("Sync web service stand-in at " + address);
                 if (Console.ReadLine() == null)
                 {
-                    // No console input (started in the background): run until ended.
+                    // No console input (stdin closed or /dev/null): run until ended.
                     Thread.Sleep(Timeout.Infinite);
                 }
             }
